@@ -6,8 +6,7 @@ public class GameContext : MonoBehaviour {
 	public PlayShare[] prefabs;
 	// Use this for initialization
 	void Awake () {
-		// -1 is SleepTimeout.NeverSleep, so the screen never dims.
-		Screen.sleepTimeout = -1;
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		// A later copy destroys its own GameObject and returns before the setup below runs.
 		if(gameContext)
 		{

@@ -16,6 +16,9 @@ namespace UnityEngine {
 	public class Screen {
 		public static int sleepTimeout;
 	}
+	public class SleepTimeout {
+		public const int NeverSleep = -1;
+	}
 	public class Time {
 		public static float timeScale;
 	}
