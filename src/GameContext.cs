@@ -10,7 +10,7 @@ public class GameContext : MonoBehaviour {
 		// A later copy destroys its own GameObject and returns before the setup below runs.
 		if(gameContext)
 		{
-			UnityEngine.Object.Destroy(gameObject);
+			Destroy(gameObject);
 			return;
 		}
 		gameContext = this;
